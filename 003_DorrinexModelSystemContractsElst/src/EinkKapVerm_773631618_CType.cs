@@ -1,0 +1,32 @@
+namespace Dorrinex.ModelSystem.Contracts.Elster.FsE_BetPG202201 {
+    
+    [System.Serializable()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://finkonsens.de/elster/elsterfse/betpg/v202201")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class EinkKapVerm_773631618_CType {
+        
+        private Steuerpflichtiger_1496541059_CType steuerpflichtigerField;
+        
+        private Ehegatte_1496541059_CType ehegatteField;
+        
+        public Steuerpflichtiger_1496541059_CType Steuerpflichtiger {
+            get {
+                return this.steuerpflichtigerField;
+            }
+            set {
+                this.steuerpflichtigerField = value;
+            }
+        }
+        
+        public Ehegatte_1496541059_CType Ehegatte {
+            get {
+                return this.ehegatteField;
+            }
+            set {
+                this.ehegatteField = value;
+            }
+        }
+    }
+}
