@@ -87,7 +87,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void SessionlessHostAsksTheShellAndMapsTheAnswers()
+        public async Task SessionlessHostAsksTheShellAndMapsTheAnswers()
         {
             var shell = TestHost.StartShell();
             var host = new FrameworkBaseModelSystemHost();
@@ -111,7 +111,7 @@ namespace Enterprise.Tests
             Assert.True(host.AllowDebugWindows());
             Assert.Same(shell.UISynchronizationContext, host.GetSynchronizationContext());
             Assert.False(host.IsInvokeRequired());
-            Assert.True(Task.Run(() => host.IsInvokeRequired()).Result);
+            Assert.True(await Task.Run(() => host.IsInvokeRequired()));
         }
 
         [Fact]
