@@ -86,7 +86,6 @@ namespace Dorrinex.ModelSystem.Runtime.Core
     public class ModelSession : IDisposable
     {
         private readonly Dictionary<Type, object> _providers = new Dictionary<Type, object>();
-        private readonly Dictionary<Type, object> _sessionServices = new Dictionary<Type, object>();
 
         /// <summary>The session's views and other parts are composed from the catalog.</summary>
         public ModelSession(string sessionId, string clientId, ModelMetaData modelMetaData, ComposablePartCatalog catalog)
@@ -123,14 +122,10 @@ namespace Dorrinex.ModelSystem.Runtime.Core
             return _providers.TryGetValue(typeof(T), out var provider) ? (T)provider : default(T);
         }
 
-        public void RegisterSessionService<T>(T service)
-        {
-            _sessionServices[typeof(T)] = service;
-        }
-
+        /// <summary>The stand-in runs no session services, such as automatic calculation.</summary>
         public T GetSessionServiceOrDefault<T>()
         {
-            return _sessionServices.TryGetValue(typeof(T), out var service) ? (T)service : default(T);
+            return default(T);
         }
 
         public void Dispose()
