@@ -8,6 +8,7 @@ using Dorrinex.Framework.Windows.MFCUIBase;
 using Dorrinex.ModelSystem.Common.Core.Host;
 using Dorrinex.ModelSystem.Common.Core.UiRequests;
 using Dorrinex.ModelSystem.Common.Core.Version;
+using Dorrinex.ModelSystem.Common.PdfForms;
 using Dorrinex.ModelSystem.Common.Printing;
 using Dorrinex.ModelSystem.Core;
 using Dorrinex.ModelSystem.Runtime.Core;
@@ -86,6 +87,9 @@ namespace Enterprise.Tests
             var online = (ILannetraOnlineController)workspace.MainControl;
             Assert.True(online.EnableLannetraOnlineControl);
             Assert.Equal("bars", online.BarManager);
+            ILannetraOnlineController plain = new SupportNotificationHost(request, new PdfFormView());
+            Assert.False(plain.EnableLannetraOnlineControl);
+            Assert.Null(plain.BarManager);
 
             ((TestRequest)view.UiRequest).CanTearDown = false;
             Assert.False(workspace.RemoveContent(SaveMode.Never));

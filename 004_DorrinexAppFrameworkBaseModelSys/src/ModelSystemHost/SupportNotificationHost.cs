@@ -202,7 +202,7 @@ namespace Dorrinex.App.FrameworkBase.ModelSystemIntegration.ModelSystemHost
         bool ILannetraOnlineController.EnableLannetraOnlineControl => (_control as IModelSystemControlSupportingToolbarExtension)?.SupportsHostToolbarExtension(HostToolbarExtensionType.Barmanager) ?? false;
 
         // Enables the provision of the BarManager used from the integrated control, otherwise the Toolbar will use its standard.
-        object ILannetraOnlineController.BarManager => _control is IModelSystemControlSupportingToolbarExtension toolbarExtension ? toolbarExtension.GetHostToolbarExtensionPoint() : false;
+        object ILannetraOnlineController.BarManager => _control is IModelSystemControlSupportingToolbarExtension toolbarExtension ? toolbarExtension.GetHostToolbarExtensionPoint() : null;
 
 
         public UiRequest UiRequest => _request;
