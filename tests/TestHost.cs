@@ -19,7 +19,7 @@ using Xunit;
 
 namespace Enterprise.Tests
 {
-    /// <summary>Plays the host of part 004: the shell, the composed initializers and the sessions.</summary>
+    /// <summary>Plays the host of the model system integration: the shell, the composed initializers and the sessions.</summary>
     internal static class TestHost
     {
         public static ShellApplication StartShell()

@@ -13,7 +13,7 @@ using Dorrinex.ModelSystem.Runtime.Core;
 namespace ModelSystemHost
 {
     /// <summary>
-    /// Plays the host of part 004: starts the shell, composes the integration, registers one version
+    /// Plays the host of the model system integration: starts the shell, composes the integration, registers one version
     /// session (VS_1, with the form of subtype 8555) and hands the shell each link; then opens one
     /// attached PDF form view as the runtime does and prints the open views.
     /// Usage: ModelSystemHost.exe Default|HibernationMultiView|SingleView None|PrintSave|WhenClosing[,...] [link ...]

@@ -18,7 +18,7 @@ using ProfileContext = Dorrinex.ModelSystem.Common.Core.ProfileStorage.ProfileCo
 
 namespace Enterprise.Tests
 {
-    public class Part004Tests
+    public class ModelSystemIntegrationTests
     {
         private static VersionSession SessionWithForms(string id)
         {

@@ -18,7 +18,7 @@ using UiResult = Dorrinex.ModelSystem.Common.Core.Host.UiResult;
 
 namespace Enterprise.Tests
 {
-    public class Part004ViewTests : IDisposable
+    public class ModelSystemIntegrationViewTests : IDisposable
     {
         private readonly ShellApplication _shell = TestHost.StartShell();
 

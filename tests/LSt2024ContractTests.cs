@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Enterprise.Tests
 {
-    public class Part002Tests
+    public class LSt2024ContractTests
     {
         [Fact]
         public void DocumentWithAChildRoundTrips()

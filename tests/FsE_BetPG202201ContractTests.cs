@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Enterprise.Tests
 {
-    public class Part003Tests
+    public class FsE_BetPG202201ContractTests
     {
         private static readonly XNamespace BetPG = "http://finkonsens.de/elster/elsterfse/betpg/v202201";
         private static readonly XNamespace Anhaenge = "http://finkonsens.de/elster/anhaenge/simple/v2";

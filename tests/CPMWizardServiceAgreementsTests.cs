@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Enterprise.Tests
 {
-    public class Part001Tests
+    public class CPMWizardServiceAgreementsTests
     {
         [Fact]
         public void BaseProviderSupportsNoFeatureAndOpensNothing()
