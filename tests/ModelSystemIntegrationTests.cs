@@ -150,6 +150,7 @@ namespace Enterprise.Tests
                 Assert.Equal(new[] { 1, 2 }, provider.DeserializeBinaryResource<int[]>(context, "x.bin"));
 
                 Modules.Register("ESt", (ModuleNumber)42);
+                TestHost.StartShell();
                 TestHost.AddSession("VS_profile");
                 var sessionContext = new ProfileContext { ProfileType = Dorrinex.ModelSystem.Common.Core.ProfileStorage.ProfileType.Module, ModelSessionId = "VS_profile", Context = "c" };
                 Assert.Equal(Path.Combine(root, "Module", "42", "2023", "c", "r.txt"), provider.GetLocalFileForResource(sessionContext, "r.txt").FullPath);
