@@ -1423,10 +1423,6 @@ namespace Dorrinex.ModelSystem.Contracts.Elster.FsE_BetPG202201
 	}
 	public class FsE_BetPG202201Factory
 	{
-		public FsE_BetPG202201Factory()
-		{
-		}
-
 		public static XElement GetNutzdatenElement(ElsterJob job, IHostSystemInfo hostSystemInfo, Unterfallart ufa)
 		{
 			NutzdatenCType_FsE_BetPG nutzdaten = new NutzdatenCType_FsE_BetPG
@@ -1435,12 +1431,13 @@ namespace Dorrinex.ModelSystem.Contracts.Elster.FsE_BetPG202201
 				AnhaengeField = AnhaengeFactory.GetAnhaenge(job)
 			};
 			new ElsterNutzdatenXML(job, nutzdaten).BuildXML2();
-			XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
-			xmlWriterSettings.Indent = true;
-			xmlWriterSettings.IndentChars = "\t";
-			xmlWriterSettings.OmitXmlDeclaration = true;
-			xmlWriterSettings.Encoding = new UTF8Encoding(encoderShouldEmitUTF8Identifier: false);
-			XmlWriterSettings settings = xmlWriterSettings;
+			XmlWriterSettings settings = new XmlWriterSettings
+			{
+				Indent = true,
+				IndentChars = "\t",
+				OmitXmlDeclaration = true,
+				Encoding = new UTF8Encoding(encoderShouldEmitUTF8Identifier: false)
+			};
 			XmlSerializer xmlSerializer = new XmlSerializer(typeof(NutzdatenCType_FsE_BetPG));
 			XDocument xDocument = new XDocument();
 			using (XmlWriter xmlWriter = XmlWriter.Create(xDocument.CreateWriter(), settings))
