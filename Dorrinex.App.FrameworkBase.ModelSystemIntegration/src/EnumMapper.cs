@@ -17,11 +17,11 @@ namespace Dorrinex.App.FrameworkBase.ModelSystemIntegration
 		{
 			switch (@enum)
 			{
-				case Dorrinex.Framework.Base.UiResult.OK:
+				case Framework.Base.UiResult.OK:
 					return ModelSystem.Common.Core.Host.UiResult.OK;
-				case Dorrinex.Framework.Base.UiResult.Cancel:
+				case Framework.Base.UiResult.Cancel:
 					return ModelSystem.Common.Core.Host.UiResult.Cancel;
-				case Dorrinex.Framework.Base.UiResult.Abort:
+				case Framework.Base.UiResult.Abort:
 					return ModelSystem.Common.Core.Host.UiResult.Abort;
 				case Framework.Base.UiResult.Retry:
 					return ModelSystem.Common.Core.Host.UiResult.Retry;

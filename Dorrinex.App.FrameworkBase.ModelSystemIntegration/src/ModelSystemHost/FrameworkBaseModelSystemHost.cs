@@ -18,29 +18,25 @@ namespace Dorrinex.App.FrameworkBase.ModelSystemIntegration.ModelSystemHost
 	{
 		public UiResult ShowException(Exception ex, string message)
 		{
-			var res = ApplicationFactory.Application.ShowException(ex, message);
-			return res.Map();
+			return ApplicationFactory.Application.ShowException(ex, message).Map();
 		}
 
 		public UiResult ShowExceptionAllowLoopAbort(Exception ex, string message, string title)
 		{
 			// YesNo buttons let the user stop a loop that keeps raising exceptions; the answer
 			// comes back as Yes or No.
-			var res = ApplicationFactory.Application.ShowException(ex, message, title, MessageBoxButtons.YesNo);
-			return res.Map();
+			return ApplicationFactory.Application.ShowException(ex, message, title, MessageBoxButtons.YesNo).Map();
 		}
 
 		public UiResult ShowMessage(string message, string title, MessageType messageType = MessageType.Information)
 		{
 			// The messageType argument is not passed to the shell.
-			var res = ApplicationFactory.Application.ShowMessage(message, title);
-			return res.Map();
+			return ApplicationFactory.Application.ShowMessage(message, title).Map();
 		}
 
 		public UiResult AskYesNoQuestion(string question, string title)
 		{
-			var res = ApplicationFactory.Application.ShowMessage(question, title, MessageBoxButtons.YesNo);
-			return res.Map();
+			return ApplicationFactory.Application.ShowMessage(question, title, MessageBoxButtons.YesNo).Map();
 		}
 
 		public bool AllowDebugWindows()

@@ -206,34 +206,33 @@ namespace Dorrinex.App.FrameworkBase.ModelSystemIntegration.ModelSystemHost
 
 		public bool IsActiveControl(IModelSystemHostControl control)
 		{
-			if (control?.IncludedControl as UserControl != null)
+			if (control?.IncludedControl is UserControl userControl)
 			{
 				// Focus is checked on the parent when there is one, so focus anywhere in the
 				// surrounding container counts as active.
-				if (((UserControl) control.IncludedControl).Parent != null)
+				if (userControl.Parent != null)
 				{
-					return ((UserControl) control.IncludedControl).Parent.ContainsFocus;
+					return userControl.Parent.ContainsFocus;
 				}
-				return ((UserControl) control.IncludedControl).ContainsFocus;
+				return userControl.ContainsFocus;
 			}
 			return false;
 		}
 
 		private UiResult ShowTransactionGuardedDialog(VersionSession versionSession, CreationContext context, string link)
 		{
-			UiResult result;
 			// A transaction is used only for a hibernated session that has a root object;
 			// otherwise the dialog opens without one.
 			if (versionSession.IsState(ModelSessionState.Hibernated) && ((ModelObject)versionSession.Model).RootObject != null)
 			{
-				using (var transActionScope = new ModelTransactionScope(link, versionSession.Model))
+				using (var transactionScope = new ModelTransactionScope(link, versionSession.Model))
 				{
 					var res = ApplicationFactory.Application.ShowDialog(null, link, context, DialogButtons.OKCancel).Map();
 					if (res == UiResult.OK)
 					{
 						// Only OK completes the transaction; any other result lets the scope roll
 						// back on dispose.
-						transActionScope.Complete();
+						transactionScope.Complete();
 					}
 					else
 					{
@@ -253,8 +252,7 @@ namespace Dorrinex.App.FrameworkBase.ModelSystemIntegration.ModelSystemHost
 
 		protected virtual void OnExternalDataChanged()
 		{
-			var handler = ExternalDataChanged;
-			handler?.Invoke(this, EventArgs.Empty);
+			ExternalDataChanged?.Invoke(this, EventArgs.Empty);
 		}
 
 		/// <summary>
@@ -320,7 +318,7 @@ namespace Dorrinex.App.FrameworkBase.ModelSystemIntegration.ModelSystemHost
 				throw new ModelSessionException($"Failed to fullfill ui request. UiRequestHandler for '{TypeToCreate}' not found.");
 			}
 
-			var viewControl = ((IModelSystemControl)_export.Value);
+			var viewControl = (IModelSystemControl)_export.Value;
 			_hostControl = new SupportNotificationHost(_uiRequest, viewControl);
 			return _hostControl;
 		}
@@ -331,7 +329,7 @@ namespace Dorrinex.App.FrameworkBase.ModelSystemIntegration.ModelSystemHost
 			// goes away with it.
 			if (_session.IsState(ModelSessionState.Disposed) == false)
 			{
-				_session.Composer.ReleaseExport((Lazy<object>)_export);
+				_session.Composer.ReleaseExport(_export);
 			}
 			if ((_hostControl != null) && (!_hostControl.IsDisposed))
 			{

@@ -14,8 +14,6 @@ using Dorrinex.ModelSystem.Runtime.Core;
 using Dorrinex.ModelSystem.Runtime.Core.Definitions;
 using DevExpress.XtraEditors;
 
-using Factory = Dorrinex.ModelSystem.Runtime.Core.ValueObjectFactory;
-
 #endregion
 
 namespace Dorrinex.App.FrameworkBase.ModelSystemIntegration.ModelSystemHost

@@ -276,11 +276,6 @@ namespace Dorrinex.ModelSystem.Runtime.Core
         {
         }
     }
-
-    /// <summary>Makes the model's value objects; the integration only names it.</summary>
-    public static class ValueObjectFactory
-    {
-    }
 }
 
 namespace Dorrinex.ModelSystem.Runtime.Core.Exceptions
