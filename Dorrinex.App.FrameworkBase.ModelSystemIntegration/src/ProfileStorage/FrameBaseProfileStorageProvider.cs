@@ -29,46 +29,46 @@ namespace Dorrinex.App.FrameworkBase.ModelSystemIntegration.ProfileStorage
 		/// Obtained once per provider instance; the serialize and deserialize methods call the
 		/// static ProfileHelper instead and do not use this field.
 		/// </summary>
-		private readonly IProfileProvider _profileHelper = ProfileHelper.GetDefaultProfileProvider();
+		private readonly IProfileProvider _profileProvider = ProfileHelper.GetDefaultProfileProvider();
 
 		public IResourceFileSystemHandle GetLocalFileForResource(ProfileContext context, string resource)
 		{
-			return _profileHelper.GetLocalFileForResource(context.Map(), resource).Map();
+			return _profileProvider.GetLocalFileForResource(context.Map(), resource).Map();
 		}
 
 		public IResourceFileSystemHandle AttachLocalFileToResource(ProfileContext context, string resource, string fullPath)
 		{
-			return _profileHelper.AttachLocalFileToResource(context.Map(), resource, fullPath).Map();
+			return _profileProvider.AttachLocalFileToResource(context.Map(), resource, fullPath).Map();
 		}
 
 		public void CopyResource(ProfileContext sourceContext, string sourceResource, ProfileContext targetContext, string targetResource, ModelSystem.Common.Core.ProfileStorage.CopyResourceMode mode = ModelSystem.Common.Core.ProfileStorage.CopyResourceMode.KeepIfNewer)
 		{
-			_profileHelper.CopyResource(sourceContext.Map(), sourceResource, targetContext.Map(), targetResource, mode.Map());
+			_profileProvider.CopyResource(sourceContext.Map(), sourceResource, targetContext.Map(), targetResource, mode.Map());
 		}
 
 		public Stream GetWriteResourceSream(ProfileContext context, string resource)
 		{
-			return _profileHelper.GetWriteResourceSream(context.Map(), resource);
+			return _profileProvider.GetWriteResourceSream(context.Map(), resource);
 		}
 
 		public Stream GetReadResourceStream(ProfileContext context, string resource)
 		{
-			return _profileHelper.GetReadResourceStream(context.Map(), resource);
+			return _profileProvider.GetReadResourceStream(context.Map(), resource);
 		}
 
 		public bool HasResource(ProfileContext context, string resource)
 		{
-			return _profileHelper.HasResource(context.Map(), resource);
+			return _profileProvider.HasResource(context.Map(), resource);
 		}
 
 		public void DeleteResource(ProfileContext context, string resource)
 		{
-			_profileHelper.DeleteResource(context.Map(), resource);
+			_profileProvider.DeleteResource(context.Map(), resource);
 		}
 
 		public IEnumerable<string> ListResources(ProfileContext context, string resource = null, ModelSystem.Common.Core.ProfileStorage.RecurseMode recurseMode = ModelSystem.Common.Core.ProfileStorage.RecurseMode.Subtree, ModelSystem.Common.Core.ProfileStorage.ResourceTypeFilter typeFilter = ModelSystem.Common.Core.ProfileStorage.ResourceTypeFilter.FileAndDirectory)
 		{
-			return _profileHelper.ListResources(context.Map(), resource, recurseMode.Map(), typeFilter.Map());
+			return _profileProvider.ListResources(context.Map(), resource, recurseMode.Map(), typeFilter.Map());
 		}
 
 		public T DeserializeXmlResource<T>(ProfileContext context, string resource)
